@@ -417,6 +417,7 @@ namespace SDConfig_Builder
                     lv.Items[idx].SubItems[i].Text = tmp;
                 }
                 // Selection is given to the row that now holds the moved text.
+                lv.Items[idx].Selected = false;
                 lv.Items[idx - 1].Selected = true;
                 lv.Refresh();
                 lv.Focus();
@@ -432,6 +433,7 @@ namespace SDConfig_Builder
                     lv.Items[idx + 1].SubItems[i].Text = lv.Items[idx].SubItems[i].Text;
                     lv.Items[idx].SubItems[i].Text = tmp;
                 }
+                lv.Items[idx].Selected = false;
                 lv.Items[idx + 1].Selected = true;
                 lv.Refresh();
                 lv.Focus();
