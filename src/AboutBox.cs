@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -14,10 +13,8 @@ namespace SDConfig_Builder
         public AboutBox()
         {
             InitializeComponent();
-            AssemblyTitleAttribute title = (AssemblyTitleAttribute)Attribute.GetCustomAttribute(
-                Assembly.GetExecutingAssembly(), typeof(AssemblyTitleAttribute));
-            this.Text = "About " + title.Title;
-            lbTitle.Text = title.Title;
+            this.Text = "About " + MainForm.AssemblyTitle;
+            lbTitle.Text = MainForm.AssemblyTitle;
             lbVersion.Text = "Version " + Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
 

@@ -366,7 +366,7 @@ namespace SDConfig_Builder
         #region MoveTheItem
 
         #region Assembly Attributes
-        public string AssemblyTitle
+        public static string AssemblyTitle
         {
             get
             {
