@@ -176,7 +176,7 @@ namespace SDConfig_Builder
             }
             catch (UnauthorizedAccessException e)
             {
-                Console.WriteLine("Unauthorized Access Exception");
+                MessageBox.Show("Unauthorized Access Exception");
             }
         }
 
