@@ -169,9 +169,9 @@ namespace SDConfig_Builder
                 {
                     // Each row keeps extension and full path as subitems, but only the name column
                     // is shown and only the name is carried across.
-                    ListViewItem items = lvSource.Items.Add(file.Name);
-                    items.SubItems.Add(file.Extension.ToString());
-                    items.SubItems.Add(Path.GetFullPath(file.FullName.ToString()));
+                    ListViewItem item = lvSource.Items.Add(file.Name);
+                    item.SubItems.Add(file.Extension.ToString());
+                    item.SubItems.Add(Path.GetFullPath(file.FullName.ToString()));
                 }
             }
             catch (UnauthorizedAccessException e)
