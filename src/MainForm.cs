@@ -139,9 +139,9 @@ namespace SDConfig_Builder
                 if (lvSource.Items.Count > 1 && tbDir.Text.Length > 1)
                     lvSource.Items.Clear();
 
-                tbDir.Text = browser.SelectedPath.ToString();
+                tbDir.Text = browser.SelectedPath;
                 // LoadFilesInDirectory clears lvSource itself before filling it.
-                LoadFilesInDirectory(tbDir.Text.ToString());
+                LoadFilesInDirectory(tbDir.Text);
             }
         }
 
@@ -170,8 +170,8 @@ namespace SDConfig_Builder
                     // Each row keeps extension and full path as subitems, but only the name column
                     // is shown and only the name is carried across.
                     ListViewItem item = lvSource.Items.Add(file.Name);
-                    item.SubItems.Add(file.Extension.ToString());
-                    item.SubItems.Add(Path.GetFullPath(file.FullName.ToString()));
+                    item.SubItems.Add(file.Extension);
+                    item.SubItems.Add(Path.GetFullPath(file.FullName));
                 }
             }
             catch (UnauthorizedAccessException e)
